@@ -24,34 +24,16 @@ namespace cACARS
             if (File.Exists("cacars_config.xml") && Loginerror == false)
             {
                 XmlSerializer ser = new XmlSerializer(typeof(Information));
-                FileStream fileLoad = new FileStream("cacars_config.xml", FileMode.Open, FileAccess.Read, FileShare.Read);
-                Information info = (Information)ser.Deserialize(fileLoad);
-                if (info.AutoLogin == "true")
+                using (FileStream fileLoad = new FileStream("cacars_config.xml", FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
-                    skiplogin();
-                    fileLoad.Close();
-                    fileLoad.Dispose();
-                    return;
-                }
-                lpilotid.Text = info.PilotID;
-                lpassword.Text = info.Password;
-                siteurl = info.SiteURL;
-                if (info.AutoLogin == "true")
-                {
-                    autologinbox.Checked = true;
-                }
-                fileLoad.Close();
-                fileLoad.Dispose();
-            }
-            else
-            {
-                form1 myform = new form1();
-                myform.ShowDialog();
-                if (File.Exists("cacars_config.xml"))
-                {
-                    XmlSerializer ser = new XmlSerializer(typeof(Information));
-                    FileStream fileLoad = new FileStream("cacars_config.xml", FileMode.Open, FileAccess.Read, FileShare.Read);
                     Information info = (Information)ser.Deserialize(fileLoad);
+                    if (info.AutoLogin == "true")
+                    {
+                        skiplogin();
+                        fileLoad.Close();
+                        fileLoad.Dispose();
+                        return;
+                    }
                     lpilotid.Text = info.PilotID;
                     lpassword.Text = info.Password;
                     siteurl = info.SiteURL;
@@ -61,6 +43,28 @@ namespace cACARS
                     }
                     fileLoad.Close();
                     fileLoad.Dispose();
+                }
+            }
+            else
+            {
+                form1 myform = new form1();
+                myform.ShowDialog();
+                if (File.Exists("cacars_config.xml"))
+                {
+                    XmlSerializer ser = new XmlSerializer(typeof(Information));
+                    using (FileStream fileLoad = new FileStream("cacars_config.xml", FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        Information info = (Information)ser.Deserialize(fileLoad);
+                        lpilotid.Text = info.PilotID;
+                        lpassword.Text = info.Password;
+                        siteurl = info.SiteURL;
+                        if (info.AutoLogin == "true")
+                        {
+                            autologinbox.Checked = true;
+                        }
+                        fileLoad.Close();
+                        fileLoad.Dispose();
+                    }
                 }
                 
             }

@@ -1,5 +1,8 @@
+using System;
 using System.Xml.Serialization;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace cACARS
 {
@@ -102,7 +105,7 @@ namespace cACARS
         private string load;
         private string log;
         private string landingrate;
-        public string displayid;
+        private string displayid;
         #endregion
 
         [XmlIgnore]
@@ -722,11 +725,29 @@ namespace cACARS
             set { pilotid = value; }
         }
 
-        [XmlElement]
+        [XmlIgnore]
         public string Password
         {
             get { return password; }
             set { password = value; }
+        }
+
+        // The file keeps the password protected for the current user; a plain one from an older file is read as it is.
+        [XmlElement("Password")]
+        public string ProtectedPassword
+        {
+            get { return password == null ? null : Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser)); }
+            set
+            {
+                try
+                {
+                    password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+                {
+                    password = value;
+                }
+            }
         }
 
         [XmlElement]

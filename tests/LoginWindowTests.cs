@@ -1,3 +1,4 @@
+using System.IO;
 using System.Xml.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -37,7 +38,8 @@ namespace cACARS.Tests
                 CloseMainWindow(main);
                 XElement saved = XElement.Load("cacars_config.xml");
                 Assert.Equal("VA0042", (string)saved.Element("PilotID"));
-                Assert.Equal("secret", (string)saved.Element("Password"));
+                Assert.DoesNotContain("secret", File.ReadAllText("cacars_config.xml"));
+                Assert.Equal("pilotid=VA0042&password=secret", site.Posted);
                 Assert.Equal("true", (string)saved.Element("AutoLogin"));
                 Assert.Equal(site.Url, (string)saved.Element("SiteURL"));
                 Assert.True(form.IsDisposed);
