@@ -100,7 +100,7 @@ namespace cACARS
         private string depicao;
         private string arricao;
         private string comments;
-        private string fuelsused;
+        private string fuelused;
         private string route;
         private string load;
         private string log;
@@ -189,8 +189,8 @@ namespace cACARS
         [XmlIgnore]
         public string Fuelused
         {
-            get { return fuelsused; }
-            set { fuelsused = value; }
+            get { return fuelused; }
+            set { fuelused = value; }
         }
         
         [XmlIgnore]
